@@ -132,6 +132,166 @@ namespace AUDIOCONTROLS2Lib
         }
     }
 
+    /// <summary>
+    /// Connects the handlers of _DCurveEditEvents_Event to the control's connection point, one
+    /// advised sink helper per handler.
+    /// </summary>
+    internal sealed class _DCurveEditEvents_EventProvider : _DCurveEditEvents_Event, IDisposable
+    {
+        private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private UCOMIConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            UCOMIConnectionPoint pCP = null;
+            Guid g = new Guid("42819D07-27DC-4413-BBBC-DE895C5B18C0");
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            m_ConnectionPoint = pCP;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_CurveChanged(_DCurveEditEvents_CurveChangedEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                _DCurveEditEvents_SinkHelper sinkHelper = new _DCurveEditEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CurveChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_CurveChanged(_DCurveEditEvents_CurveChangedEventHandler handler)
+        {
+            lock (this)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                int index = 0;
+                if (0 < count)
+                {
+                    do
+                    {
+                        _DCurveEditEvents_SinkHelper sinkHelper = (_DCurveEditEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if (sinkHelper.m_CurveChangedDelegate != null && sinkHelper.m_CurveChangedDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if (1 < count)
+                            {
+                                break;
+                            }
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        index = index + 1;
+                    }
+                    while (index < count);
+                }
+            }
+        }
+
+        public void add_CaptureReleased(_DCurveEditEvents_CaptureReleasedEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                _DCurveEditEvents_SinkHelper sinkHelper = new _DCurveEditEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_CaptureReleasedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_CaptureReleased(_DCurveEditEvents_CaptureReleasedEventHandler handler)
+        {
+            lock (this)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                int index = 0;
+                if (0 < count)
+                {
+                    do
+                    {
+                        _DCurveEditEvents_SinkHelper sinkHelper = (_DCurveEditEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        if (sinkHelper.m_CaptureReleasedDelegate != null && sinkHelper.m_CaptureReleasedDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            if (1 < count)
+                            {
+                                break;
+                            }
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        index = index + 1;
+                    }
+                    while (index < count);
+                }
+            }
+        }
+
+        event _DCurveEditEvents_CurveChangedEventHandler _DCurveEditEvents_Event.CurveChanged
+        {
+            add { add_CurveChanged(value); }
+            remove { remove_CurveChanged(value); }
+        }
+
+        event _DCurveEditEvents_CaptureReleasedEventHandler _DCurveEditEvents_Event.CaptureReleased
+        {
+            add { add_CaptureReleased(value); }
+            remove { remove_CaptureReleased(value); }
+        }
+
+        public _DCurveEditEvents_EventProvider(object container)
+        {
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
+        }
+
+        ~_DCurveEditEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_DCurveEditEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
+    }
+
     [ComImport]
     [Guid("A7F78220-7648-4826-837B-6001E2AD7824")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
@@ -155,6 +315,37 @@ namespace AUDIOCONTROLS2Lib
     [ComSourceInterfaces("AUDIOCONTROLS2Lib._DCurveEditEvents\0\0")]
     public class CurveEditClass : _DCurveEdit, CurveEdit, _DCurveEditEvents_Event
     {
+        [DispId(1)]
+        public virtual extern short HorizontalLines
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(2)]
+        public virtual extern short VerticalLines
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(3)]
+        public virtual extern int Static
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        public virtual extern event _DCurveEditEvents_CurveChangedEventHandler CurveChanged;
+
+        public virtual extern event _DCurveEditEvents_CaptureReleasedEventHandler CaptureReleased;
+
         /// <summary>
         /// nCurve is a 16-bit short, and counts come back as short, so curve indices and counts
         /// never exceed 32767.
@@ -250,6 +441,30 @@ namespace AUDIOCONTROLS2Lib
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DCurveEdit
     {
+        [DispId(1)]
+        short HorizontalLines
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(2)]
+        short VerticalLines
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(3)]
+        int Static
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         void AddPoint(float x, float y, short nCurve);

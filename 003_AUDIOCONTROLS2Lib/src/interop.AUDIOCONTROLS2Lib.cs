@@ -29,11 +29,9 @@ namespace AUDIOCONTROLS2Lib
     /// <summary>
     /// Each delegate's parameters mirror the event method it is named after, including ref.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DCurveEditEvents_CurveChangedEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DCurveEditEvents_CaptureReleasedEventHandler();
     
@@ -60,11 +58,9 @@ namespace AUDIOCONTROLS2Lib
     /// <summary>
     /// KeyCode is passed by reference, so a value the handler writes goes back to the control.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DKnobEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DKnobEvents_PositionChangedEventHandler(short nPosition);
     
@@ -107,11 +103,197 @@ namespace AUDIOCONTROLS2Lib
         void PositionChanged(short nPosition);
     }
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DLevelSliderEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _DLevelSliderEvents_PositionChangedEventHandler(short nPosition);
+    
+    // The type library's own IID is not in the sources; this GUID is a fresh one.
+    [ComImport()]
+    [Guid("DADF69C7-15E7-4970-ABE6-F6FA1B0EE626")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DKnob
+    {
+        
+        [DispId(1)]
+        short Min
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(2)]
+        short Max
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(3)]
+        short Position
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(4)]
+        string UnitName
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(5)]
+        float Scale
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(6)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+    }
+    
+    // The type library's own IID is not in the sources; this GUID is a fresh one.
+    [ComImport()]
+    [Guid("D934007A-101D-4A94-907B-6CF7FE007D12")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DLevelSlider
+    {
+        
+        [DispId(1)]
+        short Min
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(2)]
+        short Max
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(3)]
+        short Position
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(4)]
+        short RulerTicks
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(5)]
+        float Scale
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(6)]
+        string UnitName
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+    }
+    
+    // The type library's own IID is not in the sources; this GUID is a fresh one.
+    [ComImport()]
+    [Guid("E22E1D28-FBB6-4E8B-BAF6-C7B8A750019C")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DAxisEvents
+    {
+    }
+    
+    // The type library's own IID is not in the sources; this GUID is a fresh one.
+    [ComImport()]
+    [Guid("3674DB0F-8590-4F78-9092-218A57C7D207")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DLEDMeterEvents
+    {
+    }
+    
+    [ComEventInterface(typeof(_DCurveEditEvents), typeof(_DCurveEditEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DCurveEditEvents_Event
+    {
+        event _DCurveEditEvents_CurveChangedEventHandler CurveChanged;
+        
+        event _DCurveEditEvents_CaptureReleasedEventHandler CaptureReleased;
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DAxisEvents_Event
+    {
+    }
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DLEDMeterEvents_Event
+    {
+    }
+    
+    [ComImport()]
+    [Guid("D66A6E80-4017-443E-848F-D755F67C11A4")]
+    [CoClass(typeof(CurveEditClass))]
+    public interface CurveEdit : _DCurveEdit, _DCurveEditEvents_Event
+    {
+    }
+    
+    [ComImport()]
+    [Guid("05962EFE-8462-4DB7-8E9D-B2DA57F6B640")]
+    [CoClass(typeof(AxisClass))]
+    public interface Axis : _DAxis, _DAxisEvents_Event
+    {
+    }
+    
+    [ComImport()]
+    [Guid("01D35B1F-A571-4EF9-90A7-B15D39C087BB")]
+    [CoClass(typeof(LEDMeterClass))]
+    public interface LEDMeter : _DLEDMeter, _DLEDMeterEvents_Event
+    {
+    }
 }

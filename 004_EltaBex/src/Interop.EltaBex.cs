@@ -128,31 +128,24 @@ namespace EltaBex
     /// callers can subscribe; the component never sees them.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnConnectionStatusChangedEventHandler(int iStatusCode);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnFinishedReceivingEventHandler(int iErrCode);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnHideSuperEventHandler(int bHideSuper);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnRButtonDownEventHandler();
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnReceivedImageEventHandler(int iImageLen, int tTimeStamp);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnResizeEventHandler(int iNewWidth, int iNewHeight);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _IWcViewerEvents_OnSuperModeChangedEventHandler(int bSuper);
 
     /// <summary>
@@ -165,6 +158,58 @@ namespace EltaBex
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IWcViewer
     {
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int AppName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        string UserName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int Age
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        string TargetName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        string RoomName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        string Token
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
         /// <summary>
         /// Declared void, so no receiving or paused state comes back through this signature even
         /// though the name reads as a query.
@@ -192,6 +237,82 @@ namespace EltaBex
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         void Pause([System.Runtime.InteropServices.InAttribute] int bPause);
+
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        string CountryCode
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        int Width
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        int Height
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        int Zoom
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        int ISP
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        string Server
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        float FrameRate
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        float Bandwidth
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        int Peer2Peer
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        string Cobrand
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
     }
 
     /// <summary>
@@ -210,6 +331,58 @@ namespace EltaBex
         /// The extern members keep the same DispIds as IWcViewer, so calls made on the class reach
         /// the same component methods.
         /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int AppName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern string UserName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern int Age
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern string TargetName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern string RoomName
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern string Token
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         public virtual extern void IsReceiving();
@@ -229,6 +402,96 @@ namespace EltaBex
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public virtual extern void Pause([System.Runtime.InteropServices.InAttribute] int bPause);
+
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern string CountryCode
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern int Width
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern int Height
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern int Zoom
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern int ISP
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern string Server
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern float FrameRate
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern float Bandwidth
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern int Peer2Peer
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern string Cobrand
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        public virtual extern event _IWcViewerEvents_OnConnectionStatusChangedEventHandler OnConnectionStatusChanged;
+
+        public virtual extern event _IWcViewerEvents_OnFinishedReceivingEventHandler OnFinishedReceiving;
+
+        public virtual extern event _IWcViewerEvents_OnReceivedImageEventHandler OnReceivedImage;
+
+        public virtual extern event _IWcViewerEvents_OnResizeEventHandler OnResize;
+
+        public virtual extern event _IWcViewerEvents_OnRButtonDownEventHandler OnRButtonDown;
+
+        public virtual extern event _IWcViewerEvents_OnSuperModeChangedEventHandler OnSuperModeChanged;
+
+        public virtual extern event _IWcViewerEvents_OnHideSuperEventHandler OnHideSuper;
     }
 
     /// <summary>
@@ -272,5 +535,102 @@ namespace EltaBex
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         void OnHideSuper(int bHideSuper);
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.GuidAttribute("9D39223D-AE8E-11D4-8FD3-00D0B7730277")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WcViewerClass))]
+    public interface WcViewer : IWcViewer, _IWcViewerEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IWcViewerEvents), typeof(_IWcViewerEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IWcViewerEvents_Event
+    {
+        event _IWcViewerEvents_OnConnectionStatusChangedEventHandler OnConnectionStatusChanged;
+
+        event _IWcViewerEvents_OnFinishedReceivingEventHandler OnFinishedReceiving;
+
+        event _IWcViewerEvents_OnReceivedImageEventHandler OnReceivedImage;
+
+        event _IWcViewerEvents_OnResizeEventHandler OnResize;
+
+        event _IWcViewerEvents_OnRButtonDownEventHandler OnRButtonDown;
+
+        event _IWcViewerEvents_OnSuperModeChangedEventHandler OnSuperModeChanged;
+
+        event _IWcViewerEvents_OnHideSuperEventHandler OnHideSuper;
+    }
+
+    internal sealed partial class _IWcViewerEvents_EventProvider
+    {
+        event _IWcViewerEvents_OnConnectionStatusChangedEventHandler _IWcViewerEvents_Event.OnConnectionStatusChanged
+        {
+            add { add_OnConnectionStatusChanged(value); }
+            remove { remove_OnConnectionStatusChanged(value); }
+        }
+
+        event _IWcViewerEvents_OnFinishedReceivingEventHandler _IWcViewerEvents_Event.OnFinishedReceiving
+        {
+            add { add_OnFinishedReceiving(value); }
+            remove { remove_OnFinishedReceiving(value); }
+        }
+
+        event _IWcViewerEvents_OnReceivedImageEventHandler _IWcViewerEvents_Event.OnReceivedImage
+        {
+            add { add_OnReceivedImage(value); }
+            remove { remove_OnReceivedImage(value); }
+        }
+
+        event _IWcViewerEvents_OnResizeEventHandler _IWcViewerEvents_Event.OnResize
+        {
+            add { add_OnResize(value); }
+            remove { remove_OnResize(value); }
+        }
+
+        event _IWcViewerEvents_OnRButtonDownEventHandler _IWcViewerEvents_Event.OnRButtonDown
+        {
+            add { add_OnRButtonDown(value); }
+            remove { remove_OnRButtonDown(value); }
+        }
+
+        event _IWcViewerEvents_OnSuperModeChangedEventHandler _IWcViewerEvents_Event.OnSuperModeChanged
+        {
+            add { add_OnSuperModeChanged(value); }
+            remove { remove_OnSuperModeChanged(value); }
+        }
+
+        event _IWcViewerEvents_OnHideSuperEventHandler _IWcViewerEvents_Event.OnHideSuper
+        {
+            add { add_OnHideSuper(value); }
+            remove { remove_OnHideSuper(value); }
+        }
+
+        /// <summary>
+        /// Dispose reaches this through Finalize: every listed sink is unadvised and the
+        /// connection point released. A finalizer must not throw, so failures are swallowed.
+        /// </summary>
+        ~_IWcViewerEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IWcViewerEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
     }
 }
