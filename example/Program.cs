@@ -2,6 +2,7 @@
 // the controls raise. No Form is shown: Mono's AxHost can't create a window handle.
 using System;
 using AxAUDIOCONTROLS2Lib;
+using AxEltaBex;
 using Stubs;
 
 static class Program
@@ -36,5 +37,24 @@ static class Program
         // The user drags a point and lets go.
         curve.Raise(sink => sink.CurveChanged());
         curve.Raise(sink => sink.CaptureReleased());
+
+        var viewer = new Stubs.WcViewer();
+        var axViewer = new AxWcViewer();
+        ActiveXSite.Attach(axViewer, viewer);
+        axViewer.OnConnectionStatusChanged += (s, e) => Console.WriteLine("viewer OnConnectionStatusChanged: " + e.iStatusCode);
+        axViewer.OnResize += (s, e) => Console.WriteLine("viewer OnResize: " + e.iNewWidth + "x" + e.iNewHeight);
+        axViewer.OnReceivedImage += (s, e) => Console.WriteLine("viewer OnReceivedImage: " + e.iImageLen + " bytes at " + e.tTimeStamp);
+        axViewer.OnFinishedReceiving += (s, e) => Console.WriteLine("viewer OnFinishedReceiving: " + e.iErrCode);
+        axViewer.UserName = "alice";
+        axViewer.TargetName = "bob";
+        axViewer.RoomName = "lobby";
+        axViewer.Receive();
+        Console.WriteLine("viewer: " + axViewer.UserName + " watching " + axViewer.TargetName + " in " + axViewer.RoomName + ", receiving " + viewer.Receiving);
+        // The video server answers.
+        viewer.Raise(sink => sink.OnConnectionStatusChanged(1));
+        viewer.Raise(sink => sink.OnResize(320, 240));
+        viewer.Raise(sink => sink.OnReceivedImage(5120, 1));
+        axViewer.Abort();
+        viewer.Raise(sink => sink.OnFinishedReceiving(0));
     }
 }
