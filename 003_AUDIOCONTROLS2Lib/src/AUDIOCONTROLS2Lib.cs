@@ -172,7 +172,7 @@ namespace AUDIOCONTROLS2Lib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {
@@ -220,7 +220,7 @@ namespace AUDIOCONTROLS2Lib
         {
             lock (this)
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int index = 0;
                 if (0 < count)
                 {

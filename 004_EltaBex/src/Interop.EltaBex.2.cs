@@ -62,7 +62,7 @@ namespace EltaBex {
         
         public void remove_OnHideSuper(_IWcViewerEvents_OnHideSuperEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -122,7 +122,7 @@ namespace EltaBex {
         /// </summary>
         public void remove_OnSuperModeChanged(_IWcViewerEvents_OnSuperModeChangedEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -162,7 +162,7 @@ namespace EltaBex {
         
         public void remove_OnRButtonDown(_IWcViewerEvents_OnRButtonDownEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -202,7 +202,7 @@ namespace EltaBex {
         
         public void remove_OnResize(_IWcViewerEvents_OnResizeEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -242,7 +242,7 @@ namespace EltaBex {
         
         public void remove_OnReceivedImage(_IWcViewerEvents_OnReceivedImageEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -282,7 +282,7 @@ namespace EltaBex {
         
         public void remove_OnFinishedReceiving(_IWcViewerEvents_OnFinishedReceivingEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {
@@ -322,7 +322,7 @@ namespace EltaBex {
         
         public void remove_OnConnectionStatusChanged(_IWcViewerEvents_OnConnectionStatusChangedEventHandler handler) {
             lock(this) {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < count)) {
                     do {

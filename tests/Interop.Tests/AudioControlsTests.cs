@@ -157,6 +157,7 @@ public class AudioControlsTests
         var events = ActiveXSite.CreateEventProvider<_DCurveEditEvents_Event>(control);
         int removedRuns = 0, keptRuns = 0, releasedRuns = 0;
         _DCurveEditEvents_CurveChangedEventHandler removed = () => removedRuns++;
+        events.CurveChanged -= removed;
         events.CurveChanged += removed;
         events.CurveChanged += () => keptRuns++;
         events.CaptureReleased += () => releasedRuns++;

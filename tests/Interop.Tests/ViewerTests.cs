@@ -88,6 +88,7 @@ public class ViewerTests
         var viewer = new Stubs.WcViewer();
         var events = ActiveXSite.CreateEventProvider<_IWcViewerEvents_Event>(viewer);
         var seen = new List<string>();
+        events.OnHideSuper -= hide => { };
         EltaBex._IWcViewerEvents_OnResizeEventHandler removed = (w, h) => seen.Add("removed " + w);
         events.OnResize += removed;
         events.OnResize += (w, h) => seen.Add("resize " + w + "x" + h);
