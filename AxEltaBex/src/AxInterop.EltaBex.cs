@@ -31,13 +31,13 @@ namespace AxEltaBex {
         /// Each of these fields holds the handler chain for one event, and null means nothing is
         /// subscribed.
         /// </summary>
-        private _IWcViewerEvents_OnHideSuperEventHandler _IWcViewerEvents_OnHideSuperEventvent;
-        private _IWcViewerEvents_OnSuperModeChangedEventHandler _IWcViewerEvents_OnSuperModeChangedEventvent;
-        private System.EventHandler _IWcViewerEvents_OnRButtonDownEventvent;
-        private _IWcViewerEvents_OnResizeEventHandler _IWcViewerEvents_OnResizeEventvent;
-        private _IWcViewerEvents_OnReceivedImageEventHandler _IWcViewerEvents_OnReceivedImageEventvent;
-        private _IWcViewerEvents_OnFinishedReceivingEventHandler _IWcViewerEvents_OnFinishedReceivingEventvent;
-        private _IWcViewerEvents_OnConnectionStatusChangedEventHandler _IWcViewerEvents_OnConnectionStatusChangedEventvent;
+        private _IWcViewerEvents_OnHideSuperEventHandler onHideSuperHandlers;
+        private _IWcViewerEvents_OnSuperModeChangedEventHandler onSuperModeChangedHandlers;
+        private System.EventHandler onRButtonDownHandlers;
+        private _IWcViewerEvents_OnResizeEventHandler onResizeHandlers;
+        private _IWcViewerEvents_OnReceivedImageEventHandler onReceivedImageHandlers;
+        private _IWcViewerEvents_OnFinishedReceivingEventHandler onFinishedReceivingHandlers;
+        private _IWcViewerEvents_OnConnectionStatusChangedEventHandler onConnectionStatusChangedHandlers;
 
         /// <summary>
         /// The CLSID passed to the base must match the ClsidAttribute on the class, since AxHost
@@ -320,80 +320,80 @@ namespace AxEltaBex {
             // serialized against one another.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnHideSuperEventvent = (_IWcViewerEvents_OnHideSuperEventHandler)System.Delegate.Combine(_IWcViewerEvents_OnHideSuperEventvent, value);
+                onHideSuperHandlers = (_IWcViewerEvents_OnHideSuperEventHandler)System.Delegate.Combine(onHideSuperHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
                 // Removing a handler that was never added leaves the chain unchanged. Removing the
                 // last handler sets the field back to null, which the Raise methods treat as no
                 // subscribers.
-                _IWcViewerEvents_OnHideSuperEventvent = (_IWcViewerEvents_OnHideSuperEventHandler)System.Delegate.Remove(_IWcViewerEvents_OnHideSuperEventvent, value);
+                onHideSuperHandlers = (_IWcViewerEvents_OnHideSuperEventHandler)System.Delegate.Remove(onHideSuperHandlers, value);
             }
         }
         
         public event _IWcViewerEvents_OnSuperModeChangedEventHandler OnSuperModeChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnSuperModeChangedEventvent = (_IWcViewerEvents_OnSuperModeChangedEventHandler)System.Delegate.Combine(_IWcViewerEvents_OnSuperModeChangedEventvent, value);
+                onSuperModeChangedHandlers = (_IWcViewerEvents_OnSuperModeChangedEventHandler)System.Delegate.Combine(onSuperModeChangedHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                _IWcViewerEvents_OnSuperModeChangedEventvent = (_IWcViewerEvents_OnSuperModeChangedEventHandler)System.Delegate.Remove(_IWcViewerEvents_OnSuperModeChangedEventvent, value);
+                onSuperModeChangedHandlers = (_IWcViewerEvents_OnSuperModeChangedEventHandler)System.Delegate.Remove(onSuperModeChangedHandlers, value);
             }
         }
         
         public event System.EventHandler OnRButtonDown {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnRButtonDownEventvent = (System.EventHandler)System.Delegate.Combine(_IWcViewerEvents_OnRButtonDownEventvent, value);
+                onRButtonDownHandlers = (System.EventHandler)System.Delegate.Combine(onRButtonDownHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                _IWcViewerEvents_OnRButtonDownEventvent = (System.EventHandler)System.Delegate.Remove(_IWcViewerEvents_OnRButtonDownEventvent, value);
+                onRButtonDownHandlers = (System.EventHandler)System.Delegate.Remove(onRButtonDownHandlers, value);
             }
         }
         
         public event _IWcViewerEvents_OnResizeEventHandler OnResize {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnResizeEventvent = (_IWcViewerEvents_OnResizeEventHandler)System.Delegate.Combine(_IWcViewerEvents_OnResizeEventvent, value);
+                onResizeHandlers = (_IWcViewerEvents_OnResizeEventHandler)System.Delegate.Combine(onResizeHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                _IWcViewerEvents_OnResizeEventvent = (_IWcViewerEvents_OnResizeEventHandler)System.Delegate.Remove(_IWcViewerEvents_OnResizeEventvent, value);
+                onResizeHandlers = (_IWcViewerEvents_OnResizeEventHandler)System.Delegate.Remove(onResizeHandlers, value);
             }
         }
         
         public event _IWcViewerEvents_OnReceivedImageEventHandler OnReceivedImage {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnReceivedImageEventvent = (_IWcViewerEvents_OnReceivedImageEventHandler)System.Delegate.Combine(_IWcViewerEvents_OnReceivedImageEventvent, value);
+                onReceivedImageHandlers = (_IWcViewerEvents_OnReceivedImageEventHandler)System.Delegate.Combine(onReceivedImageHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                _IWcViewerEvents_OnReceivedImageEventvent = (_IWcViewerEvents_OnReceivedImageEventHandler)System.Delegate.Remove(_IWcViewerEvents_OnReceivedImageEventvent, value);
+                onReceivedImageHandlers = (_IWcViewerEvents_OnReceivedImageEventHandler)System.Delegate.Remove(onReceivedImageHandlers, value);
             }
         }
         
         public event _IWcViewerEvents_OnFinishedReceivingEventHandler OnFinishedReceiving {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnFinishedReceivingEventvent = (_IWcViewerEvents_OnFinishedReceivingEventHandler)System.Delegate.Combine(_IWcViewerEvents_OnFinishedReceivingEventvent, value);
+                onFinishedReceivingHandlers = (_IWcViewerEvents_OnFinishedReceivingEventHandler)System.Delegate.Combine(onFinishedReceivingHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                _IWcViewerEvents_OnFinishedReceivingEventvent = (_IWcViewerEvents_OnFinishedReceivingEventHandler)System.Delegate.Remove(_IWcViewerEvents_OnFinishedReceivingEventvent, value);
+                onFinishedReceivingHandlers = (_IWcViewerEvents_OnFinishedReceivingEventHandler)System.Delegate.Remove(onFinishedReceivingHandlers, value);
             }
         }
         
         public event _IWcViewerEvents_OnConnectionStatusChangedEventHandler OnConnectionStatusChanged {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add { 
-                _IWcViewerEvents_OnConnectionStatusChangedEventvent = (_IWcViewerEvents_OnConnectionStatusChangedEventHandler)System.Delegate.Combine(_IWcViewerEvents_OnConnectionStatusChangedEventvent, value);
+                onConnectionStatusChangedHandlers = (_IWcViewerEvents_OnConnectionStatusChangedEventHandler)System.Delegate.Combine(onConnectionStatusChangedHandlers, value);
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                _IWcViewerEvents_OnConnectionStatusChangedEventvent = (_IWcViewerEvents_OnConnectionStatusChangedEventHandler)System.Delegate.Remove(_IWcViewerEvents_OnConnectionStatusChangedEventvent, value);
+                onConnectionStatusChangedHandlers = (_IWcViewerEvents_OnConnectionStatusChangedEventHandler)System.Delegate.Remove(onConnectionStatusChangedHandlers, value);
             }
         }
         /// <summary>
@@ -484,44 +484,44 @@ namespace AxEltaBex {
         /// call when nothing is subscribed, and the same holds for the other Raise methods.
         /// </summary>
         internal void RaiseOnOnHideSuper(object sender, _IWcViewerEvents_OnHideSuperEvent e) {
-            if ((this._IWcViewerEvents_OnHideSuperEventvent != null)) {
-                this._IWcViewerEvents_OnHideSuperEventvent(sender, e);
+            if ((this.onHideSuperHandlers != null)) {
+                this.onHideSuperHandlers(sender, e);
             }
         }
         
         internal void RaiseOnOnSuperModeChanged(object sender, _IWcViewerEvents_OnSuperModeChangedEvent e) {
-            if ((this._IWcViewerEvents_OnSuperModeChangedEventvent != null)) {
-                this._IWcViewerEvents_OnSuperModeChangedEventvent(sender, e);
+            if ((this.onSuperModeChangedHandlers != null)) {
+                this.onSuperModeChangedHandlers(sender, e);
             }
         }
         
         internal void RaiseOnOnRButtonDown(object sender, System.EventArgs e) {
-            if ((this._IWcViewerEvents_OnRButtonDownEventvent != null)) {
-                this._IWcViewerEvents_OnRButtonDownEventvent(sender, e);
+            if ((this.onRButtonDownHandlers != null)) {
+                this.onRButtonDownHandlers(sender, e);
             }
         }
         
         internal void RaiseOnOnResize(object sender, _IWcViewerEvents_OnResizeEvent e) {
-            if ((this._IWcViewerEvents_OnResizeEventvent != null)) {
-                this._IWcViewerEvents_OnResizeEventvent(sender, e);
+            if ((this.onResizeHandlers != null)) {
+                this.onResizeHandlers(sender, e);
             }
         }
         
         internal void RaiseOnOnReceivedImage(object sender, _IWcViewerEvents_OnReceivedImageEvent e) {
-            if ((this._IWcViewerEvents_OnReceivedImageEventvent != null)) {
-                this._IWcViewerEvents_OnReceivedImageEventvent(sender, e);
+            if ((this.onReceivedImageHandlers != null)) {
+                this.onReceivedImageHandlers(sender, e);
             }
         }
         
         internal void RaiseOnOnFinishedReceiving(object sender, _IWcViewerEvents_OnFinishedReceivingEvent e) {
-            if ((this._IWcViewerEvents_OnFinishedReceivingEventvent != null)) {
-                this._IWcViewerEvents_OnFinishedReceivingEventvent(sender, e);
+            if ((this.onFinishedReceivingHandlers != null)) {
+                this.onFinishedReceivingHandlers(sender, e);
             }
         }
         
         internal void RaiseOnOnConnectionStatusChanged(object sender, _IWcViewerEvents_OnConnectionStatusChangedEvent e) {
-            if ((this._IWcViewerEvents_OnConnectionStatusChangedEventvent != null)) {
-                this._IWcViewerEvents_OnConnectionStatusChangedEventvent(sender, e);
+            if ((this.onConnectionStatusChangedHandlers != null)) {
+                this.onConnectionStatusChangedHandlers(sender, e);
             }
         }
     }
