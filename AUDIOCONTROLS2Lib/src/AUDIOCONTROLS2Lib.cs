@@ -29,25 +29,25 @@ namespace AUDIOCONTROLS2Lib
         public _DKnobEvents_KeyUpEventHandler m_KeyUpDelegate;
         public int m_dwCookie;
 
-        public void PositionChanged(short a)
+        public void PositionChanged(short nPosition)
         {
             // The control may raise this event with no handler attached; without the check an
             // unhandled event would throw NullReferenceException back into the control.
             if (m_PositionChangedDelegate != null)
             {
-                m_PositionChangedDelegate(a);
+                m_PositionChangedDelegate(nPosition);
             }
         }
 
         /// <summary>
-        /// a is passed by reference, so a value the handler writes to it goes back to the event's
-        /// sender.
+        /// KeyCode is passed by reference, so a value the handler writes to it goes back to the
+        /// event's sender.
         /// </summary>
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
 
@@ -66,19 +66,19 @@ namespace AUDIOCONTROLS2Lib
         public _DLevelSliderEvents_KeyUpEventHandler m_KeyUpDelegate;
         public int m_dwCookie;
 
-        public void PositionChanged(short a)
+        public void PositionChanged(short nPosition)
         {
             if (m_PositionChangedDelegate != null)
             {
-                m_PositionChangedDelegate(a);
+                m_PositionChangedDelegate(nPosition);
             }
         }
 
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
             {
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
 

@@ -32,22 +32,22 @@ namespace EltaBex
         /// </summary>
         public int m_dwCookie;
 
-        public void OnHideSuper(int a)
+        public void OnHideSuper(int bHideSuper)
         {
             // A null delegate means no managed handler is attached. The event is then dropped
             // silently instead of throwing back into the component.
             if (m_OnHideSuperDelegate != null)
             {
-                m_OnHideSuperDelegate(a);
+                m_OnHideSuperDelegate(bHideSuper);
                 return;
             }
         }
 
-        public void OnSuperModeChanged(int a)
+        public void OnSuperModeChanged(int bSuper)
         {
             if (m_OnSuperModeChangedDelegate != null)
             {
-                m_OnSuperModeChangedDelegate(a);
+                m_OnSuperModeChangedDelegate(bSuper);
                 return;
             }
         }
@@ -65,11 +65,11 @@ namespace EltaBex
         /// Takes the new width and height. They are forwarded as is, so zero or negative sizes
         /// reach the handler unfiltered.
         /// </summary>
-        public void OnResize(int a, int b)
+        public void OnResize(int iNewWidth, int iNewHeight)
         {
             if (m_OnResizeDelegate != null)
             {
-                m_OnResizeDelegate(a, b);
+                m_OnResizeDelegate(iNewWidth, iNewHeight);
                 return;
             }
         }
@@ -78,29 +78,29 @@ namespace EltaBex
         /// Takes the image length and a timestamp. The values are passed through unchanged, with no
         /// check on range or sign.
         /// </summary>
-        public void OnReceivedImage(int a, int b)
+        public void OnReceivedImage(int iImageLen, int tTimeStamp)
         {
             if (m_OnReceivedImageDelegate != null)
             {
-                m_OnReceivedImageDelegate(a, b);
+                m_OnReceivedImageDelegate(iImageLen, tTimeStamp);
                 return;
             }
         }
 
-        public void OnFinishedReceiving(int a)
+        public void OnFinishedReceiving(int iErrCode)
         {
             if (m_OnFinishedReceivingDelegate != null)
             {
-                m_OnFinishedReceivingDelegate(a);
+                m_OnFinishedReceivingDelegate(iErrCode);
                 return;
             }
         }
 
-        public void OnConnectionStatusChanged(int a)
+        public void OnConnectionStatusChanged(int iStatusCode)
         {
             if (m_OnConnectionStatusChangedDelegate != null)
             {
-                m_OnConnectionStatusChangedDelegate(a);
+                m_OnConnectionStatusChangedDelegate(iStatusCode);
                 return;
             }
         }
