@@ -39,7 +39,6 @@ namespace EltaBex
             if (m_OnHideSuperDelegate != null)
             {
                 m_OnHideSuperDelegate(bHideSuper);
-                return;
             }
         }
 
@@ -48,7 +47,6 @@ namespace EltaBex
             if (m_OnSuperModeChangedDelegate != null)
             {
                 m_OnSuperModeChangedDelegate(bSuper);
-                return;
             }
         }
 
@@ -57,7 +55,6 @@ namespace EltaBex
             if (m_OnRButtonDownDelegate != null)
             {
                 m_OnRButtonDownDelegate();
-                return;
             }
         }
 
@@ -70,7 +67,6 @@ namespace EltaBex
             if (m_OnResizeDelegate != null)
             {
                 m_OnResizeDelegate(iNewWidth, iNewHeight);
-                return;
             }
         }
 
@@ -83,7 +79,6 @@ namespace EltaBex
             if (m_OnReceivedImageDelegate != null)
             {
                 m_OnReceivedImageDelegate(iImageLen, tTimeStamp);
-                return;
             }
         }
 
@@ -92,7 +87,6 @@ namespace EltaBex
             if (m_OnFinishedReceivingDelegate != null)
             {
                 m_OnFinishedReceivingDelegate(iErrCode);
-                return;
             }
         }
 
@@ -101,7 +95,6 @@ namespace EltaBex
             if (m_OnConnectionStatusChangedDelegate != null)
             {
                 m_OnConnectionStatusChangedDelegate(iStatusCode);
-                return;
             }
         }
 
@@ -119,7 +112,6 @@ namespace EltaBex
             this.m_OnReceivedImageDelegate = null;
             this.m_OnFinishedReceivingDelegate = null;
             this.m_OnConnectionStatusChangedDelegate = null;
-            return;
         }
     }
 
