@@ -10,7 +10,7 @@ namespace Stubs
 {
     public static class ActiveXSite
     {
-        private const BindingFlags Generated = BindingFlags.Instance | BindingFlags.NonPublic;
+        private const BindingFlags NonPublicInstance = BindingFlags.Instance | BindingFlags.NonPublic;
 
         /// <summary>
         /// Sets the host's ocx to the control, runs the host's CreateSink and advises the event
@@ -19,9 +19,9 @@ namespace Stubs
         public static void Attach(AxHost host, object control)
         {
             Type type = host.GetType();
-            type.GetField("ocx", Generated).SetValue(host, control);
-            type.GetMethod("CreateSink", Generated).Invoke(host, null);
-            object multicaster = type.GetField("eventMulticaster", Generated).GetValue(host);
+            type.GetField("ocx", NonPublicInstance).SetValue(host, control);
+            type.GetMethod("CreateSink", NonPublicInstance).Invoke(host, null);
+            object multicaster = type.GetField("eventMulticaster", NonPublicInstance).GetValue(host);
             Guid source = multicaster.GetType().GetInterfaces()[0].GUID;
             UCOMIConnectionPoint connectionPoint;
             ((UCOMIConnectionPointContainer)control).FindConnectionPoint(ref source, out connectionPoint);
@@ -36,7 +36,7 @@ namespace Stubs
         public static T CreateEventProvider<T>(object container) where T : class
         {
             var events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(ComEventInterfaceAttribute));
-            return (T)Activator.CreateInstance(events.EventProvider, Generated | BindingFlags.Public, null, new[] { container }, null);
+            return (T)Activator.CreateInstance(events.EventProvider, NonPublicInstance | BindingFlags.Public, null, new[] { container }, null);
         }
     }
 }
