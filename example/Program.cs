@@ -1,6 +1,7 @@
 // Hosts the stand-in controls in the wrappers and prints what the hosts read back and the events
 // the controls raise. No Form is shown: Mono's AxHost can't create a window handle.
 using System;
+using System.Windows.Forms;
 using AxAUDIOCONTROLS2Lib;
 using AxEltaBex;
 using Stubs;
@@ -21,7 +22,7 @@ static class Program
         Console.WriteLine("knob: " + axKnob.Min + ".." + axKnob.Max + ", position " + axKnob.Position + " " + axKnob.UnitName);
         // The user turns the knob and releases a key.
         knob.Raise(sink => sink.PositionChanged(60));
-        short key = 38;
+        short key = (short)Keys.Up;
         knob.Raise(sink => sink.KeyUp(ref key, 0));
 
         var curve = new Stubs.CurveEdit();
